@@ -1,0 +1,25 @@
+namespace WelraVan
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("04C1DDB7-B71A-45D6-AB60-B8D01D0DD5E7")]
+    public enum EShowHelpCommands
+    {
+        HELP_COMMAND = 0x102,
+        HELP_CONTENTS = 3,
+        HELP_CONTEXT = 1,
+        HELP_CONTEXTPOPUP = 8,
+        HELP_FINDER = 11,
+        HELP_FORCEFILE = 9,
+        HELP_HELPONHELP = 4,
+        HELP_INDEX = 3,
+        HELP_KEY = 0x101,
+        HELP_MULTIKEY = 0x201,
+        HELP_PARTIALKEY = 0x105,
+        HELP_QUIT = 2,
+        HELP_SETCONTENTS = 5,
+        HELP_SETINDEX = 5,
+        HELP_SETWINPOS = 0x203
+    }
+}

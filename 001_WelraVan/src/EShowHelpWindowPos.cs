@@ -1,0 +1,20 @@
+namespace WelraVan
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("099350AE-6E81-404A-A09A-6E0DBB4E56CC")]
+    public enum EShowHelpWindowPos
+    {
+        SW_HIDE = 0,
+        SW_MAXIMIZE = 3,
+        SW_MINIMIZE = 6,
+        SW_SHOW = 5,
+        SW_SHOWMAXIMIZED = 3,
+        SW_SHOWMINIMIZED = 2,
+        SW_SHOWMINNOACTIVE = 7,
+        SW_SHOWNA = 8,
+        SW_SHOWNOACTIVATE = 4,
+        SW_SHOWNORMAL = 1
+    }
+}

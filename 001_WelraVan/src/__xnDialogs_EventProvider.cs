@@ -1,0 +1,450 @@
+namespace WelraVan
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
+
+    internal sealed class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+
+        public __xnDialogs_EventProvider(object RefObject)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) RefObject;
+        }
+
+        public void add_WMCommand(__xnDialogs_WMCommandEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_WMCommandDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_WMCommandDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_WMCommandDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_InitDialog(__xnDialogs_InitDialogEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_InitDialogDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_InitDialogDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_InitDialogDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_FileChange(__xnDialogs_FileChangeEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_FileChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_FileChange(__xnDialogs_FileChangeEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_FileChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_FileChangeDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_FolderChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_FolderChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_FolderChangeDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_DialogOK(__xnDialogs_DialogOKEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_DialogOKDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_DialogOKDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_DialogOKDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_TypeChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_TypeChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_TypeChangeDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler NewSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
+                NewSink_1.m_dwCookie = num;
+                NewSink_1.m_DialogCloseDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler RemoveSink)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int num = this.m_aEventSinkHelpers.Count;
+                    int num2 = 0;
+                    if (0 < num)
+                    {
+                        int num3 = num;
+                        for (int i = num2; i < num3; i++)
+                        {
+                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
+                            if (((m_SinkHelper.m_DialogCloseDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_DialogCloseDelegate).Equals(RemoveSink) != false)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(i);
+                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                if (num <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        private void Init()
+        {
+            IConnectionPoint m_ConnectionPoint = null;
+            Guid riid = new Guid(new byte[] { 
+                0x3a, 170, 0x86, 0x6b, 0xf8, 0x84, 0xee, 0x4c, 0xac, 0xda, 0x7c, 0x57, 0x73, 0xfc, 0xdd, 0xdf }
+            );
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
+            this.m_ConnectionPoint = m_ConnectionPoint;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
+    }
+}
