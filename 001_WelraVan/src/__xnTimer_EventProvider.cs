@@ -77,6 +77,12 @@ namespace WelraVan
             }
         }
 
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { this.add_OnTimer(value); }
+            remove { this.remove_OnTimer(value); }
+        }
+
         private void Init()
         {
             IConnectionPoint m_ConnectionPoint = null;

@@ -131,9 +131,14 @@ namespace ConceptComTimeSurvey
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ConceptComTimeSurvey.__cptTimeSurveyQty_Event.ChangeRilRight
+        {
+            add { this.add_ChangeRilRight(value); }
+            remove { this.remove_ChangeRilRight(value); }
+        }
+        
         public void Dispose()
         {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -152,6 +157,29 @@ namespace ConceptComTimeSurvey
     
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
+    
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+    public interface __cptTimeSurveyQty_Event
+    {
+        
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
+    
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+    
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        
+        eRollBackOnError = 0,
+    }
+    
+    public enum xn_eTimeSurveyModes
+    {
+        
+        eSurveyModeProduction = 0,
+    }
     
     [Guid("9963DE0A-AD90-4EB4-9981-C972888E423E")]
     [TypeLibType(((short)(4304)))]
@@ -322,6 +350,24 @@ namespace ConceptComTimeSurvey
         [DispId(1610809359)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResetSurveyID();
+    }
+    
+    [Guid("C65E30EA-B053-4976-9BEF-D20D362DBDD1")]
+    [ComImport()]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+    
+    [Guid("B2994271-07CB-4BCF-A53E-AC466F4EDC8F")]
+    [ComImport()]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+    
+    [Guid("9525A6D0-6591-475B-A960-56354C151FFA")]
+    [ComImport()]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
     }
     
     [Guid("E4BA343D-F2DE-4C51-AA1C-FDE1B2DFE7F9")]

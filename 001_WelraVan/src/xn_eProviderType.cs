@@ -1,0 +1,7 @@
+namespace WelraVan
+{
+    public enum xn_eProviderType
+    {
+        SQLServer = 0
+    }
+}

@@ -1,0 +1,6 @@
+namespace WelraVan
+{
+    public struct xn_tCollectionItem
+    {
+    }
+}
