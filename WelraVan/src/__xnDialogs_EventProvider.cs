@@ -2,7 +2,6 @@ namespace WelraVan
 {
     using System;
     using System.Collections;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
@@ -27,12 +26,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_WMCommandDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_WMCommandDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -48,17 +47,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_WMCommandDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_WMCommandDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_WMCommandDelegate != null) && sinkHelper.m_WMCommandDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -86,12 +83,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_InitDialogDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_InitDialogDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -107,17 +104,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_InitDialogDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_InitDialogDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_InitDialogDelegate != null) && sinkHelper.m_InitDialogDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -145,12 +140,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_FileChangeDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_FileChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -166,17 +161,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_FileChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_FileChangeDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_FileChangeDelegate != null) && sinkHelper.m_FileChangeDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -204,12 +197,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_FolderChangeDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_FolderChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -225,17 +218,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_FolderChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_FolderChangeDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_FolderChangeDelegate != null) && sinkHelper.m_FolderChangeDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -263,12 +254,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_DialogOKDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DialogOKDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -284,17 +275,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_DialogOKDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_DialogOKDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_DialogOKDelegate != null) && sinkHelper.m_DialogOKDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -322,12 +311,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_TypeChangeDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_TypeChangeDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -343,17 +332,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_TypeChangeDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_TypeChangeDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_TypeChangeDelegate != null) && sinkHelper.m_TypeChangeDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -381,12 +368,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnDialogs_SinkHelper NewSink_1 = new __xnDialogs_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_DialogCloseDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DialogCloseDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -402,17 +389,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnDialogs_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnDialogs_SinkHelper;
-                            if (((m_SinkHelper.m_DialogCloseDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_DialogCloseDelegate).Equals(RemoveSink) != false)))
+                            __xnDialogs_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnDialogs_SinkHelper;
+                            if ((sinkHelper.m_DialogCloseDelegate != null) && sinkHelper.m_DialogCloseDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -475,12 +460,12 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint m_ConnectionPoint = null;
+            IConnectionPoint connectionPoint = null;
             Guid riid = new Guid(new byte[] { 
                 0x3a, 170, 0x86, 0x6b, 0xf8, 0x84, 0xee, 0x4c, 0xac, 0xda, 0x7c, 0x57, 0x73, 0xfc, 0xdd, 0xdf }
             );
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
-            this.m_ConnectionPoint = m_ConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -2,7 +2,6 @@ namespace WelraVan
 {
     using System;
     using System.Collections;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
@@ -27,12 +26,12 @@ namespace WelraVan
                 {
                     this.Init();
                 }
-                __xnTimer_SinkHelper NewSink_1 = new __xnTimer_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(RuntimeHelpers.GetObjectValue(NewSink_1), out num);
-                NewSink_1.m_dwCookie = num;
-                NewSink_1.m_OnTimerDelegate = NewSink;
-                this.m_aEventSinkHelpers.Add(RuntimeHelpers.GetObjectValue(NewSink_1));
+                __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnTimerDelegate = NewSink;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -48,17 +47,15 @@ namespace WelraVan
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int num = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
                     if (0 < num)
                     {
-                        int num3 = num;
-                        for (int i = num2; i < num3; i++)
+                        for (int i = 0; i < num; i++)
                         {
-                            __xnTimer_SinkHelper m_SinkHelper = RuntimeHelpers.GetObjectValue(this.m_aEventSinkHelpers[i]) as __xnTimer_SinkHelper;
-                            if (((m_SinkHelper.m_OnTimerDelegate != null) && (RuntimeHelpers.GetObjectValue(m_SinkHelper.m_OnTimerDelegate).Equals(RemoveSink) != false)))
+                            __xnTimer_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i] as __xnTimer_SinkHelper;
+                            if ((sinkHelper.m_OnTimerDelegate != null) && sinkHelper.m_OnTimerDelegate.Equals(RemoveSink))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
-                                this.m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (num <= 1)
                                 {
                                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -85,12 +82,12 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint m_ConnectionPoint = null;
+            IConnectionPoint connectionPoint = null;
             Guid riid = new Guid(new byte[] { 
                 0x3b, 0x1c, 0x7d, 0x5e, 0xe1, 0xed, 0x1c, 0x4f, 0xa7, 3, 0x4e, 0x77, 0xf1, 0x84, 0x87, 0x19 }
             );
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
-            this.m_ConnectionPoint = m_ConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
