@@ -146,7 +146,7 @@ namespace ConceptComTimeSurvey
     [ComImport()]
     [Guid("F97AE883-F863-487E-9BEE-B71B75A43952")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4240)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __cptTimeSurveyQty
     {
         
@@ -182,7 +182,7 @@ namespace ConceptComTimeSurvey
     }
     
     [Guid("9963DE0A-AD90-4EB4-9981-C972888E423E")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComConversionLoss()]
     [ComImport()]
     public interface _cptTimeSurvey
@@ -284,7 +284,7 @@ namespace ConceptComTimeSurvey
     }
     
     [Guid("2F8AD9B6-302D-45B9-8179-6D839FEC1725")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _cptTimeSurveyDet
     {
@@ -295,7 +295,7 @@ namespace ConceptComTimeSurvey
     }
     
     [Guid("9525A6D0-6591-475B-A960-56354C151FFA")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _cptTimeSurveyDets
     {
@@ -311,12 +311,12 @@ namespace ConceptComTimeSurvey
 
     [Guid("C65E30EA-B053-4976-9BEF-D20D362DBDD1")]
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _cptTimeSurveyErrs : System.Collections.IEnumerable
     {
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
@@ -325,7 +325,7 @@ namespace ConceptComTimeSurvey
     }
     
     [Guid("B2994271-07CB-4BCF-A53E-AC466F4EDC8F")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _cptTimeSurveyObj
     {
@@ -371,7 +371,7 @@ namespace ConceptComTimeSurvey
     }
     
     [Guid("E4BA343D-F2DE-4C51-AA1C-FDE1B2DFE7F9")]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _cptTimeSurveyQty
     {
